@@ -1,0 +1,60 @@
+using global::System.Windows.Forms;
+using global::Microsoft.VisualBasic;
+using global::Microsoft.VisualBasic.CompilerServices;
+using global::System;
+using global::System.Runtime.CompilerServices;
+
+namespace WindowsApplication1 {
+
+    public partial class Form1 : System.Windows.Forms.Form {
+        [System.Diagnostics.DebuggerNonUserCode()]
+        public Form1() : base() {
+            InitializeComponent();
+        }
+
+        private void Button1_Click(object sender, EventArgs e) {
+            object cad;
+            object pPnt;
+            double dblTextHeight;
+            string strTextValue = TextBox1.Text;
+            if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(strTextValue, "", false) == 0) {
+                MessageBox.Show("Hãy nhập giá trị cho Text !", "Thông báo");
+                return;
+            }
+
+            try {
+                dblTextHeight = double.Parse(TextBox2.Text);
+            }
+            catch (Exception ex) {
+                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
+                MessageBox.Show("Vui lòng nhập chiều cao Text ", "Thông báo");
+                Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+                return;
+            }
+
+            if (dblTextHeight <= 0d) {
+                MessageBox.Show("Chiều cao Text phải là số thực duơng!", "Thông báo");
+                return;
+            }
+
+            try {
+                cad = RuntimeHelpers.GetObjectValue(Interaction.GetObject(null, "AutoCAD.Application"));
+            }
+            catch (Exception ex) {
+                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
+                cad = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("AutoCAD.Application", ""));
+                NewLateBinding.LateSet(cad, null, "Visible", new object[] { true }, null, null);
+                Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+            }
+
+            object utility = NewLateBinding.LateGet(NewLateBinding.LateGet(cad, null, "ActiveDocument", new object[0], null, null, null), null, "Utility", new object[0], null, null, null);
+            pPnt = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(utility, null, "GetPoint", new object[] { System.Reflection.Missing.Value, "\rChọn điểm để tạo đối tượng TEXT :" }, null, null, null));
+            object modelSpace = NewLateBinding.LateGet(NewLateBinding.LateGet(cad, null, "ActiveDocument", new object[0], null, null, null), null, "ModelSpace", new object[0], null, null, null);
+            NewLateBinding.LateCall(modelSpace, null, "AddText", new object[] { strTextValue, RuntimeHelpers.GetObjectValue(pPnt), dblTextHeight }, null, null, null, true);
+        }
+
+        private void Button2_Click(object sender, EventArgs e) {
+            Close();
+        }
+    }
+}
