@@ -2,7 +2,6 @@ using global::System.Windows.Forms;
 using global::Microsoft.VisualBasic;
 using global::Microsoft.VisualBasic.CompilerServices;
 using global::System;
-using global::System.Runtime.CompilerServices;
 
 namespace WindowsApplication1 {
 
@@ -38,19 +37,19 @@ namespace WindowsApplication1 {
             }
 
             try {
-                cad = RuntimeHelpers.GetObjectValue(Interaction.GetObject(null, "AutoCAD.Application"));
+                cad = Interaction.GetObject(null, "AutoCAD.Application");
             }
             catch (Exception ex) {
                 Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-                cad = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("AutoCAD.Application", ""));
+                cad = Interaction.CreateObject("AutoCAD.Application", "");
                 NewLateBinding.LateSet(cad, null, "Visible", new object[] { true }, null, null);
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
 
             object utility = NewLateBinding.LateGet(NewLateBinding.LateGet(cad, null, "ActiveDocument", new object[0], null, null, null), null, "Utility", new object[0], null, null, null);
-            pPnt = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(utility, null, "GetPoint", new object[] { System.Reflection.Missing.Value, "\rChọn điểm để tạo đối tượng TEXT :" }, null, null, null));
+            pPnt = NewLateBinding.LateGet(utility, null, "GetPoint", new object[] { System.Reflection.Missing.Value, "\rChọn điểm để tạo đối tượng TEXT :" }, null, null, null);
             object modelSpace = NewLateBinding.LateGet(NewLateBinding.LateGet(cad, null, "ActiveDocument", new object[0], null, null, null), null, "ModelSpace", new object[0], null, null, null);
-            NewLateBinding.LateCall(modelSpace, null, "AddText", new object[] { strTextValue, RuntimeHelpers.GetObjectValue(pPnt), dblTextHeight }, null, null, null, true);
+            NewLateBinding.LateCall(modelSpace, null, "AddText", new object[] { strTextValue, pPnt, dblTextHeight }, null, null, null, true);
         }
 
         private void Button2_Click(object sender, EventArgs e) {
