@@ -24,10 +24,8 @@ namespace WindowsApplication1 {
             try {
                 dblTextHeight = double.Parse(TextBox2.Text);
             }
-            catch (Exception ex) {
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
+            catch (Exception) {
                 MessageBox.Show("Vui lòng nhập chiều cao Text ", "Thông báo");
-                Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
                 return;
             }
 
@@ -39,11 +37,9 @@ namespace WindowsApplication1 {
             try {
                 cad = Interaction.GetObject(null, "AutoCAD.Application");
             }
-            catch (Exception ex) {
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
+            catch (Exception) {
                 cad = Interaction.CreateObject("AutoCAD.Application", "");
                 NewLateBinding.LateSet(cad, null, "Visible", new object[] { true }, null, null);
-                Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
 
             object utility = NewLateBinding.LateGet(NewLateBinding.LateGet(cad, null, "ActiveDocument", new object[0], null, null, null), null, "Utility", new object[0], null, null, null);

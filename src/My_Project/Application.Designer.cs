@@ -87,12 +87,6 @@ namespace WindowsApplication1.My {
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            private static bool SetProjectError(System.Exception exception) {
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(exception);
-                return true;
-            }
-
-            [System.Diagnostics.DebuggerHidden()]
             private static Form Create__Instance__<Form>(Form Instance) where Form : System.Windows.Forms.Form, new() {
                 if (Instance == null || Instance.IsDisposed) {
                     if (m_FormBeingCreated != null) {
@@ -105,7 +99,7 @@ namespace WindowsApplication1.My {
                     m_FormBeingCreated.Add(typeof(Form), null);
                     try {
                         return new Form();
-                    } catch (System.Reflection.TargetInvocationException ex) when (SetProjectError(ex) && ex.InnerException != null) {
+                    } catch (System.Reflection.TargetInvocationException ex) when (ex.InnerException != null) {
                         string resourceString = Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", new string[1] { ex.InnerException.Message });
                         throw new System.InvalidOperationException(resourceString, ex.InnerException);
                     } finally {

@@ -19,20 +19,6 @@ namespace Microsoft.VisualBasic.CompilerServices {
         }
     }
 
-    public sealed class ProjectData {
-        // The thread's current error, as VB's Err holds it.
-        [ThreadStatic()]
-        private static Exception m_ProjectError;
-
-        public static void SetProjectError(Exception ex) {
-            m_ProjectError = ex;
-        }
-
-        public static void ClearProjectError() {
-            m_ProjectError = null;
-        }
-    }
-
     public sealed class NewLateBinding {
         // Late binding by name, case-insensitive as in VB; a Missing.Value argument takes the optional parameter's default.
         private const BindingFlags LateBindingFlags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase | BindingFlags.OptionalParamBinding;
