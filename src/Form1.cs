@@ -16,7 +16,7 @@ namespace WindowsApplication1 {
             object pPnt;
             double dblTextHeight;
             string strTextValue = TextBox1.Text;
-            if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(strTextValue, "", false) == 0) {
+            if (string.IsNullOrEmpty(strTextValue)) {
                 MessageBox.Show("Hãy nhập giá trị cho Text !", "Thông báo");
                 return;
             }

@@ -12,13 +12,6 @@ namespace Microsoft.VisualBasic.CompilerServices {
     public sealed class StandardModuleAttribute : Attribute {
     }
 
-    public sealed class Operators {
-        // VB's string comparison: Nothing counts as "", TextCompare ignores case.
-        public static int CompareString(string Left, string Right, bool TextCompare) {
-            return string.Compare(Left ?? "", Right ?? "", TextCompare ? StringComparison.CurrentCultureIgnoreCase : StringComparison.Ordinal);
-        }
-    }
-
     public sealed class NewLateBinding {
         // Late binding by name, case-insensitive as in VB; a Missing.Value argument takes the optional parameter's default.
         private const BindingFlags LateBindingFlags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase | BindingFlags.OptionalParamBinding;
