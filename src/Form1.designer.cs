@@ -32,14 +32,14 @@ namespace WindowsApplication1 {
             }
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler value1 = new System.EventHandler(Button1_Click);
+                System.EventHandler handler = new System.EventHandler(Button1_Click);
                 if (_Button1 != null) {
-                    _Button1.Click -= value1;
+                    _Button1.Click -= handler;
                 }
 
                 _Button1 = value;
                 if (_Button1 != null) {
-                    _Button1.Click += value1;
+                    _Button1.Click += handler;
                 }
             }
         }
@@ -52,14 +52,14 @@ namespace WindowsApplication1 {
             }
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler value1 = new System.EventHandler(Button2_Click);
+                System.EventHandler handler = new System.EventHandler(Button2_Click);
                 if (_Button2 != null) {
-                    _Button2.Click -= value1;
+                    _Button2.Click -= handler;
                 }
 
                 _Button2 = value;
                 if (_Button2 != null) {
-                    _Button2.Click += value1;
+                    _Button2.Click += handler;
                 }
             }
         }
