@@ -87,30 +87,30 @@ namespace WindowsApplication1.My {
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            private static Form Create__Instance__<Form>(Form Instance) where Form : System.Windows.Forms.Form, new() {
+            private static TForm Create__Instance__<TForm>(TForm Instance) where TForm : System.Windows.Forms.Form, new() {
                 if (Instance == null || Instance.IsDisposed) {
                     if (m_FormBeingCreated != null) {
-                        if (m_FormBeingCreated.ContainsKey(typeof(Form))) {
+                        if (m_FormBeingCreated.ContainsKey(typeof(TForm))) {
                             throw new System.InvalidOperationException(Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_RecursiveFormCreate", new string[0]));
                         }
                     } else {
                         m_FormBeingCreated = new System.Collections.Hashtable();
                     }
-                    m_FormBeingCreated.Add(typeof(Form), null);
+                    m_FormBeingCreated.Add(typeof(TForm), null);
                     try {
-                        return new Form();
+                        return new TForm();
                     } catch (System.Reflection.TargetInvocationException ex) when (ex.InnerException != null) {
                         string resourceString = Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", new string[1] { ex.InnerException.Message });
                         throw new System.InvalidOperationException(resourceString, ex.InnerException);
                     } finally {
-                        m_FormBeingCreated.Remove(typeof(Form));
+                        m_FormBeingCreated.Remove(typeof(TForm));
                     }
                 }
                 return Instance;
             }
             
             [System.Diagnostics.DebuggerHidden()]
-            private void Dispose__Instance__<Form>(ref Form instance) where Form : System.Windows.Forms.Form {
+            private void Dispose__Instance__<TForm>(ref TForm instance) where TForm : System.Windows.Forms.Form {
                 instance.Dispose();
                 instance = null;
             }
